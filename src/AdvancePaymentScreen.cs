@@ -1289,10 +1289,6 @@ namespace ClaimRequestAdvance
 				throw new Exception(ex.Message, ex);
 			}
 		}
-		/// <summary>
-		/// This catch logs with the PreProcess1() label and code ILBO0011, not with the
-		/// PreProcess2() label and ILBO0012, so its entries are filed under PreProcess1.
-		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1301,7 +1297,7 @@ namespace ClaimRequestAdvance
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("rtclmadvnmaadvpymt : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("rtclmadvnmaadvpymt : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1313,7 +1309,7 @@ namespace ClaimRequestAdvance
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("rtclmadvnmaadvpymt : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("rtclmadvnmaadvpymt : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1389,9 +1385,6 @@ namespace ClaimRequestAdvance
 				throw new Exception(ex.Message, ex);
 			}
 		}
-		/// <summary>
-		/// This catch also logs with the PreProcess1() label and code ILBO0011.
-		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1400,7 +1393,7 @@ namespace ClaimRequestAdvance
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("rtclmadvnmaadvpymt : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("rtclmadvnmaadvpymt : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1412,7 +1405,7 @@ namespace ClaimRequestAdvance
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("rtclmadvnmaadvpymt : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("rtclmadvnmaadvpymt : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
