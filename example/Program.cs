@@ -65,7 +65,8 @@ namespace Example
 			doc.AppendChild(nodeScreenInfo);
 			for (int i = 2; i < args.Length; i++)
 			{
-				string sLinkID = "", sDataItemName = args[i].Substring(0, args[i].IndexOf('=')), sValue = args[i].Substring(args[i].IndexOf('=') + 1);
+				string[] pair = args[i].Split(new[] { '=' }, 2);
+				string sLinkID = "", sDataItemName = pair[0], sValue = pair[1];
 				long nInstance = 1;
 				callOut.SetDataItem_Start(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems);
 				Print("SetDataItem_Start", sDataItemName + "[" + nInstance + "] = \"" + sValue + "\"");
