@@ -176,8 +176,8 @@ namespace ClaimRequestAdvance
 			}
 			catch( Exception ex )
 			{
-				// Code ILBO0002 is shared by every ResetControls hook, so all of them are grouped
-				// under one entry in the message list.
+				// Code ILBO0002 is shared by every ResetControls hook, so a failure in any of them
+				// is reported under the same code.
 				FillMessageObject( "ep_ui_prf : ResetControls()" , "ILBO0002" , ex.Message) ;
 				throw new Exception( ex.Message , ex );
 			}
@@ -661,7 +661,7 @@ namespace ClaimRequestAdvance
 		}
 		/// <summary>
 		/// The ref parameters come before the context table in the GetDataItem hooks, so this
-		/// signature orders its arguments differently from the Constructor hooks.
+		/// signature orders its arguments differently from the GetControl hooks.
 		/// </summary>
 		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
 		{
